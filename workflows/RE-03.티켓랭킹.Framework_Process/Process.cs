@@ -1,0 +1,1 @@
+namespace RE_03_티켓랭킹.Framework { public class Process : System.Activities.Activity { } }

@@ -1,0 +1,1 @@
+namespace RE_03_티켓랭킹.Tests { public class ProcessTestCase : System.Activities.Activity { } }
